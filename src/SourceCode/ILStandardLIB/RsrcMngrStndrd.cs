@@ -14,8 +14,8 @@ namespace ILStandardLIB
 		{
 			ResourceSet set = RsrcManager.GetResourceSet(CultureInfo.CurrentUICulture,true,true);
 			foreach(DictionaryEntry entry in set)
-				if(entry.Value is string)
-					m_Strings[(string)entry.Key] = AdjustResourceString((string)entry.Value);
+				if(entry.Value is string text)
+					m_Strings[(string)entry.Key] = AdjustResourceString(text);
 		}
 		public virtual string AdjustResourceString(string s)
 		{
